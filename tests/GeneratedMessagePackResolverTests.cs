@@ -94,9 +94,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ElementTypesComeFromTheOptionsResolver()
         {
-            var builtinOnly = Options.WithResolver(CompositeResolver.Create(GeneratedMessagePackResolver.Instance, BuiltinResolver.Instance));
-
-            var error = Assert.Throws<MessagePackSerializationException>(() => MessagePackSerializer.Serialize(new DynamicArgumentTuple<int, Unformattable>(1, new Unformattable()), builtinOnly));
+            var error = Assert.Throws<MessagePackSerializationException>(() => MessagePackSerializer.Serialize(new DynamicArgumentTuple<int, Unformattable>(1, new Unformattable()), Options));
             Assert.IsType<FormatterNotRegisteredException>(error.InnerException);
         }
     }
