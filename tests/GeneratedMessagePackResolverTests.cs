@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using MagicOnion;
 using MessagePack;
-using MessagePack.Formatters;
 using MessagePack.Resolvers;
 using Xunit;
 
